@@ -14,7 +14,7 @@ partial class MainClass{
 	static ScriptEngine se;
 	static Dictionary<string, Assembly> list = new Dictionary<string, Assembly>();
 
-	static System.Resources.ResourceManager rm = new ResourceManager("AirwayScore", typeof(MainClass).Assembly);
+	static ResourceManager rm = new ResourceManager("AirwayScore", typeof(MainClass).Assembly);
 	
 	private static Assembly Resolve(object a, ResolveEventArgs b){
 		string s = b.Name;
